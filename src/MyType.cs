@@ -1,0 +1,49 @@
+using System;
+
+class MyType {
+	internal static System.Random random_generator;
+
+	public static void Main() {
+		random_generator = new System.Random();
+		ada_interpreter_pkg.adainit();
+
+		numbers.value
+			a = new numbers.value(),
+			b = new numbers.value(),
+			c = new numbers.value();
+
+		{
+			a = (numbers.value) numbers_pkg.make_string_value("")._deep_clone();
+			b = (numbers.value) numbers_pkg.make_value__2(0).	_deep_clone();
+			c = (numbers.value) numbers_pkg.make_value__2(0).	_deep_clone();
+			{
+				String
+					last_chance_handler_message = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU NOMBRE "));
+
+				String temp_0 =
+					last_chance_handler_message;
+				a = (numbers.value) ada_runtime_pkg.prompt_dialog(temp_0, false)._deep_clone();
+			}
+			{
+				String
+					last_chance_handler_message = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁNTAS VECES QUIERES IMPRIMIR TU NOMBRE? "));
+
+				String temp_0 =
+					last_chance_handler_message;
+				c = (numbers.value) ada_runtime_pkg.prompt_dialog(temp_0, false)._deep_clone();
+			}
+			while (true) {
+				// Equality is checked before incrementing, so an answer of 0 prints nothing and n
+				// prints n lines; an answer that the counter never equals, such as a negative or
+				// fractional number, keeps the loop running.
+				if (numbers_pkg.Oeq(b, c)) {
+
+					break;
+				}
+				// The counter goes up before the print, but the count still comes out as c lines.
+				b = (numbers.value) numbers_pkg.Oadd(b, numbers_pkg.make_value__2(1))._deep_clone();
+				raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(a));
+			}
+		}
+	}
+}
