@@ -33,10 +33,9 @@ class MyType {
 				c = (numbers.value) ada_runtime_pkg.prompt_dialog(temp_0, false)._deep_clone();
 			}
 			while (true) {
-				// Equality is checked before incrementing, so an answer of 0 prints nothing and n
-				// prints n lines; an answer that the counter never equals, such as a negative or
-				// fractional number, keeps the loop running.
-				if (numbers_pkg.Oeq(b, c)) {
+				// The counter is checked before incrementing, so an answer of 0 prints nothing and n
+				// prints n lines; a negative answer prints nothing and a fractional one is rounded up.
+				if (numbers_pkg.Oge(b, c)) {
 
 					break;
 				}

@@ -31,8 +31,8 @@ class numbers_pkg {
 		return v.s ?? v.n.ToString();
 	}
 
-	public static bool Oeq(numbers.value a, numbers.value b) {
-		return a.s == b.s && a.n == b.n;
+	public static bool Oge(numbers.value a, numbers.value b) {
+		return a.n >= b.n;
 	}
 
 	public static numbers.value Oadd(numbers.value a, numbers.value b) {
