@@ -1,6 +1,6 @@
 #!/bin/sh
 # Builds, then answers the two questions (the name Ana and a count) and counts the names printed.
-# head cuts a run that would print without end; the last line is the program's exit status.
+# head keeps what a run that prints without end leaves small, timeout ends it; the last line is its exit status.
 dotnet build -nologo -v q || exit 1
 pass=0 fail=0
 check() {
