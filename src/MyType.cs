@@ -18,18 +18,18 @@ class MyType {
 			c = (numbers.value) numbers_pkg.make_value__2(0).	_deep_clone();
 			{
 				String
-					last_chance_handler_message = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU NOMBRE "));
+					prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ESCRIBE TU NOMBRE "));
 
 				String temp_0 =
-					last_chance_handler_message;
+					prompt;
 				a = (numbers.value) ada_runtime_pkg.prompt_dialog(temp_0, false)._deep_clone();
 			}
 			{
 				String
-					last_chance_handler_message = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁNTAS VECES QUIERES IMPRIMIR TU NOMBRE? "));
+					prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(" ¿CUÁNTAS VECES QUIERES IMPRIMIR TU NOMBRE? "));
 
 				String temp_0 =
-					last_chance_handler_message;
+					prompt;
 				c = (numbers.value) ada_runtime_pkg.prompt_dialog(temp_0, false)._deep_clone();
 			}
 			while (true) {
